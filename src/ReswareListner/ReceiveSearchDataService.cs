@@ -1,0 +1,66 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.ServiceModel;
+using System.ServiceModel.Security;
+using System.Xml.Serialization;
+using System.IO;
+using System.Configuration;
+using System.Net;
+using System.Web;
+using Renmevel.ResWare.Services;
+
+
+
+namespace ReswareListner
+{
+    public class ReceiveSearchDataService : IReceiveSearchDataService
+    {
+
+
+
+        public ReceiveSearchDataResponse ReceiveSearchData(ReceiveSearchDataData SearchData)
+        {
+            ReceiveSearchDataResponse response = new ReceiveSearchDataResponse();
+            XmlSerializer serializer = new XmlSerializer(typeof(ReceiveSearchDataData));
+
+            MemoryStream stream = new MemoryStream();
+
+            serializer.Serialize(stream, SearchData);
+            stream.Position = 0;
+            StreamReader srstream = new StreamReader(stream);
+            string sPayload = srstream.ReadToEnd();
+
+            string URL = ConfigurationManager.AppSettings["url"];
+            string integrator = ConfigurationManager.AppSettings["integrator"];
+            string userID = ConfigurationManager.AppSettings["userID"];
+            string password = ConfigurationManager.AppSettings["password"];
+
+            HttpWebRequest wr = (HttpWebRequest)WebRequest.Create(URL);
+            string dataParam = "integrator=" + HttpUtility.UrlEncode(integrator);
+            dataParam += "&userId=" + HttpUtility.UrlEncode(userID);
+            dataParam += "&password=" + HttpUtility.UrlEncode(password);
+            dataParam += "&payload=" + HttpUtility.UrlEncode(sPayload);
+            Byte[] buffer = System.Text.Encoding.ASCII.GetBytes(dataParam);
+            wr.Method = "POST";
+            wr.ContentType = "application/x-www-form-urlencoded";
+            wr.ContentLength = buffer.Length;
+            using (System.IO.Stream strm = wr.GetRequestStream())
+            {
+                strm.Write(buffer, 0, buffer.Length);
+            }
+
+
+            HttpWebResponse httpResponse = (HttpWebResponse)wr.GetResponse();
+            string resultXML = new StreamReader(httpResponse.GetResponseStream()).ReadToEnd();
+
+            serializer = new XmlSerializer(typeof(ReceiveSearchDataResponse));
+
+            stream = new MemoryStream((System.Text.Encoding.UTF8.GetBytes(resultXML)));
+
+            response = (ReceiveSearchDataResponse)serializer.Deserialize(stream);
+
+            return response;
+        }
+
+    }
+}

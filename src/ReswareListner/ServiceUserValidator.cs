@@ -1,0 +1,14 @@
+using System.IdentityModel.Selectors;
+using System.IdentityModel.Tokens;
+using System.Security.Principal;
+using System.ServiceModel.Security;
+
+namespace ReswareListner
+{
+    public class ServiceUserValidator : UserNamePasswordValidator
+    {
+        public override void Validate(string userName, string password)
+        {
+        }
+    }
+}
