@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 namespace Renmevel.ResWare.Services
 {
     [Serializable]
-    public class ReceiveNoteResponse
+    public partial class ReceiveNoteResponse
     {
         public ReceiveNoteResponse()
         {

@@ -140,7 +140,7 @@ namespace Renmevel.ResWare.Services
     }
 
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ReceiveNoteResponse
+    public partial class ReceiveNoteResponse
     {
         private ReceiveNoteResponseCode responseCodeField;
         private string messageField;

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 namespace Renmevel.ResWare.Services
 {
     [Serializable]
-    public class ReceiveSearchDataResponse
+    public partial class ReceiveSearchDataResponse
     {
         public ReceiveSearchDataResponse()
         {
@@ -12,7 +12,7 @@ namespace Renmevel.ResWare.Services
 
         public ReceiveSearchDataResponse(ReceiveSearchDataData receiveSearchDataData)
         {
-            FileNumber = receiveSearchDataData.PropertyIdentification.FileNumber;
+            FileNumber = receiveSearchDataData.FileNumber;
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace Renmevel.ResWare.Services
     /// The reply returned to the caller, carrying a code and an optional message.
     /// </summary>
     [DataContract()]
-    public class ReceiveSearchDataResponse
+    public partial class ReceiveSearchDataResponse
     {
 
         private string messageField;
