@@ -56,6 +56,8 @@ namespace ReswareListner
             stream = new MemoryStream((System.Text.Encoding.UTF8.GetBytes(resultXML)));
 
             response = (ReceiveNoteResponse)serializer.Deserialize(stream);
+            response.ResponseCode = response.Code;
+            response.Message = response.Description;
 
             return response;
         }

@@ -58,6 +58,8 @@ namespace ReswareListner
             stream = new MemoryStream((System.Text.Encoding.UTF8.GetBytes(resultXML)));
 
             response = (ReceiveSearchDataResponse)serializer.Deserialize(stream);
+            response.ResponseCode = response.Code;
+            response.Message = response.Description;
 
             return response;
         }

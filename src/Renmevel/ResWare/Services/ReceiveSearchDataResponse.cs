@@ -13,8 +13,8 @@ namespace Renmevel.ResWare.Services
         private string messageField;
 
         /// <summary>
-        /// When it is never assigned, this holds the enum's zero value, which is what the caller
-        /// receives.
+        /// The services set this from the backend's code, so the caller receives what the backend
+        /// answered.
         /// </summary>
         private ReceiveSearchDataResponseCode responseCodeField;
 
