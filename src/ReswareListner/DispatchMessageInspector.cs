@@ -11,6 +11,9 @@ namespace ReswareListner
 {
     public class DispatchMessageInspector : IDispatchMessageInspector
     {
+        // Both services append to the same file, so one append at a time.
+        private static readonly object logLock = new object();
+
         public object AfterReceiveRequest(ref Message request, IClientChannel
                                           channel, InstanceContext instanceContext)
         {
@@ -35,7 +38,10 @@ namespace ReswareListner
             string msg = DateTime.Now.TimeOfDay.ToString() + Environment.NewLine;
             msg = msg +  "Received:\n" + msgbuf;
             
-            File.AppendAllText(fn, msg);
+            lock (logLock)
+            {
+                File.AppendAllText(fn, msg);
+            }
             // This null reaches BeforeSendReply as its correlation state.
             return null;
         }

@@ -50,6 +50,7 @@ namespace ReswareListner
 
             HttpWebResponse httpResponse = (HttpWebResponse)wr.GetResponse();
             string resultXML = new StreamReader(httpResponse.GetResponseStream()).ReadToEnd();
+            httpResponse.Close();
                   
             serializer = new XmlSerializer(typeof(ReceiveNoteResponse));
 

@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.IdentityModel.Selectors;
 using System.IdentityModel.Tokens;
 using System.Security.Principal;
@@ -9,6 +10,11 @@ namespace ReswareListner
     {
         public override void Validate(string userName, string password)
         {
+            if (userName != ConfigurationManager.AppSettings["serviceUserName"]
+                || password != ConfigurationManager.AppSettings["servicePassword"])
+            {
+                throw new SecurityTokenException("Unknown user name or incorrect password.");
+            }
         }
     }
 }

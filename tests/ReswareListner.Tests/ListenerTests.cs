@@ -87,10 +87,14 @@ namespace ReswareListner.Tests
         }
 
         [Fact]
-        public void CallWithoutUserNameAndPasswordIsRefused()
+        public void CallWithoutTheRightUserNameAndPasswordIsRefused()
         {
             System.Net.WebException refused = Assert.ThrowsAny<System.Net.WebException>(
                 () => Note(new BasicHttpBinding(), "F-100"));
+            Assert.Contains("401", refused.Message);
+
+            refused = Assert.ThrowsAny<System.Net.WebException>(
+                () => Note(new BasicHttpBinding("basic"), "F-100", "wrong"));
             Assert.Contains("401", refused.Message);
         }
 
@@ -117,27 +121,30 @@ namespace ReswareListner.Tests
             }
         }
 
-        private ReceiveNoteResponse Note(BasicHttpBinding binding, string fileNumber)
+        private ReceiveNoteResponse Note(BasicHttpBinding binding, string fileNumber, string password = null)
         {
             ReceiveNoteData note = new ReceiveNoteData
             {
                 PropertyIdentification = new PropertyIdentification { FileNumber = fileNumber },
                 Document = new ReceiveNoteDocument { FileName = "note.pdf" },
             };
-            return Client<IReceiveNoteService>(hosts.Note, binding).ReceiveNote(note);
+            return Client<IReceiveNoteService>(hosts.Note, binding, password).ReceiveNote(note);
         }
 
         private ReceiveSearchDataResponse SearchData(ReceiveSearchDataData data)
         {
-            return Client<IReceiveSearchDataService>(hosts.SearchData, new BasicHttpBinding("basic"))
+            return Client<IReceiveSearchDataService>(hosts.SearchData, new BasicHttpBinding("basic"), null)
                 .ReceiveSearchData(data);
         }
 
-        private static T Client<T>(ServiceHost host, BasicHttpBinding binding)
+        /// <summary>
+        /// A client that gives the configured account, or that user name with the given password.
+        /// </summary>
+        private static T Client<T>(ServiceHost host, BasicHttpBinding binding, string password)
         {
             ChannelFactory<T> factory = new ChannelFactory<T>(binding, host.Description.Endpoints[0].Address);
-            factory.Credentials.UserName.UserName = "title-system";
-            factory.Credentials.UserName.Password = "secret";
+            factory.Credentials.UserName.UserName = Setting("serviceUserName");
+            factory.Credentials.UserName.Password = password ?? Setting("servicePassword");
             return factory.CreateChannel();
         }
     }
