@@ -19,7 +19,6 @@ namespace ReswareListner
 
         public ReceiveNoteResponse ReceiveNote(ReceiveNoteData NoteData)
         {
-            ReceiveNoteResponse response = new ReceiveNoteResponse();
             XmlSerializer serializer = new XmlSerializer(typeof(ReceiveNoteData));
 
             MemoryStream stream = new MemoryStream();
@@ -56,7 +55,7 @@ namespace ReswareListner
 
             stream = new MemoryStream((System.Text.Encoding.UTF8.GetBytes(resultXML)));
 
-            response = (ReceiveNoteResponse)serializer.Deserialize(stream);
+            ReceiveNoteResponse response = (ReceiveNoteResponse)serializer.Deserialize(stream);
             response.ResponseCode = response.Code;
             response.Message = response.Description;
 

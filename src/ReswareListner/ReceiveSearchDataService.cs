@@ -20,7 +20,6 @@ namespace ReswareListner
 
         public ReceiveSearchDataResponse ReceiveSearchData(ReceiveSearchDataData SearchData)
         {
-            ReceiveSearchDataResponse response = new ReceiveSearchDataResponse();
             XmlSerializer serializer = new XmlSerializer(typeof(ReceiveSearchDataData));
 
             MemoryStream stream = new MemoryStream();
@@ -58,7 +57,7 @@ namespace ReswareListner
 
             stream = new MemoryStream((System.Text.Encoding.UTF8.GetBytes(resultXML)));
 
-            response = (ReceiveSearchDataResponse)serializer.Deserialize(stream);
+            ReceiveSearchDataResponse response = (ReceiveSearchDataResponse)serializer.Deserialize(stream);
             response.ResponseCode = response.Code;
             response.Message = response.Description;
 
